@@ -1,0 +1,33 @@
+using System.IO;
+using UnityEngine;
+
+public static class SaveSystem 
+{
+    public static void SaveFile()
+    {
+        // One fixed slot; each save overwrites the last.
+        string path = Application.persistentDataPath + "/file.wg";
+
+        PlayerData data = new PlayerData();
+
+        File.WriteAllText(path, JsonUtility.ToJson(data));
+    }
+
+    /// <summary>
+    /// Returns null when no file exists; callers must check.
+    /// </summary>
+    public static PlayerData LoadFile()
+    {
+        string path = Application.persistentDataPath + "/file.wg";
+        if(File.Exists(path))
+        {
+            PlayerData data = JsonUtility.FromJson<PlayerData>(File.ReadAllText(path));
+
+            return data;
+        } else
+        {
+            Debug.LogError("Save file not found in " + path);
+            return null;
+        }
+    }
+}
