@@ -607,7 +607,7 @@ public class scr_player : MonoBehaviour
                             case "Mind Reading":
                                 conversation = new Dialogue("You", false, false, "Yesterday", null, null, "Amelia");
 
-                                conversation.sentences = new Sentence[6];
+                                conversation.sentences = new Sentence[5];
                                 conversation.sentences[0] = new Sentence("I was only grabbing cheese, how could she really tell what I was making?");
                                 conversation.sentences[1] = new Sentence("Maybe she can really read minds... Nah, that's giving her too much credit.");
                                 conversation.sentences[2] = new Sentence("...");
