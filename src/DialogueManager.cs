@@ -245,7 +245,7 @@ public class DialogueManager : MonoBehaviour
 
     /// <summary>
     /// Combined cases show several characters but start only one dialogue, sometimes keyed by
-    /// another's name. choice is passed on only for "You".
+    /// another's name. choice is passed on for a single character and for "You".
     /// </summary>
     private IEnumerator CharacterTransition(float WaitTime, string whom, string choice = null)
     {
@@ -255,15 +255,15 @@ public class DialogueManager : MonoBehaviour
         {
             case "Amelia":
                 scr_settingControl.CuteGirl.SetActive(true);
-                scr_settingControl.CuteGirl.GetComponent<DialogueTrigger>().TriggerDialogue("Amelia");
+                scr_settingControl.CuteGirl.GetComponent<DialogueTrigger>().TriggerDialogue("Amelia", choice);
                 break;
             case "Scarlett":
                 scr_settingControl.ShyGirl.SetActive(true);
-                scr_settingControl.ShyGirl.GetComponent<DialogueTrigger>().TriggerDialogue("Scarlett");
+                scr_settingControl.ShyGirl.GetComponent<DialogueTrigger>().TriggerDialogue("Scarlett", choice);
                 break;
             case "Charlotte":
                 scr_settingControl.MatureGirl.SetActive(true);
-                scr_settingControl.MatureGirl.GetComponent<DialogueTrigger>().TriggerDialogue("Charlotte");
+                scr_settingControl.MatureGirl.GetComponent<DialogueTrigger>().TriggerDialogue("Charlotte", choice);
                 break;
             case "Charlotte and Scarlett":
                 scr_settingControl.MatureGirl.SetActive(true);

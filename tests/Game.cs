@@ -26,7 +26,7 @@ static class Game
 
     public static DialogueManager Manager => UnityEngine.Object.FindObjectOfType<DialogueManager>();
 
-    public static string Line => Manager.nameText.text + ": " + Manager.dialogueText.text;
+    public static string Line => Manager?.nameText.text + ": " + Manager?.dialogueText.text;
 
     /// <summary>
     /// The labels of the armed choice buttons.

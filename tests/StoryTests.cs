@@ -13,4 +13,27 @@ public class StoryTests
         Program.Command("c");
         Assert.Equal("Amelia: \"Well... I've been doing what most normal people do in the afternoon...\"", Game.Line);
     }
+
+    /// <summary>
+    /// Day 3 with every girl trusting: the hires pick the ending, whose lines are played through
+    /// to the Menu.
+    /// </summary>
+    [Theory]
+    [InlineData("", "You: ...It feels really empty in here...")]
+    [InlineData("Charlotte", "Charlotte: \"Hey, I finally arrived.\"", "You: As I gave her the tour, I remember that this is how this restaurant will run for the next few years.")]
+    [InlineData("Scarlett", "Scarlett: \"...Hello...\"", "You: As I gave her the tour, I remember that this is how this restaurant will run for the next few years.")]
+    [InlineData("Amelia", "Amelia: \"Hey!\"", "You: As I gave her the tour, I remember that this is how this restaurant will run for the next few years.")]
+    public void TheHiresPickOneOfTheEndingsAndEachReachesTheMenu(string hires, params string[] lines)
+    {
+        Game.Start(day: 3, scarlettTrust: 1, ameliaTrust: 1, charlotteTrust: 1);
+        Program.Command("new");
+        Game.Choose(hires.Contains("Charlotte") ? "Hire her." : "Sorry, but no.");
+        Game.Choose(hires.Contains("Scarlett") ? "Accept." : "Decline.");
+        Game.Choose(hires.Contains("Amelia") ? "No, it's all fine." : "Yeah, I meant to take your order.");
+        foreach (string line in lines)
+        {
+            Game.ContinueUntilLine(line);
+        }
+        Game.ContinueUntil(() => Engine.sceneName == "Menu");
+    }
 }
