@@ -326,7 +326,7 @@ public class scr_cuteGirl : MonoBehaviour
                         s.sentences[5] = new Sentence("\"Who knows. I might be lying again.\"", "Smug");
                         break;
                     case "Charlotte":
-                        s = new Dialogue("Amelia", false, false, "You", null, null, "CA Ending");
+                        s = new Dialogue("Amelia", false, false, "CA Ending", null, null, "You");
                         s.sentences = new Sentence[4];
                         s.sentences[0] = new Sentence("\"That's a bit rude.\"", "Pout");
                         s.sentences[1] = new Sentence("\"I'm standing right here for your information.\"");
