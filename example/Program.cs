@@ -46,7 +46,8 @@ public static class Program
     }
 
     /// <summary>
-    /// Does what one command says, runs frames until no coroutine waits, then shows what changed.
+    /// Does what one command says, runs a frame and then frames until no coroutine waits, then
+    /// shows what changed.
     /// </summary>
     public static void Command(string command)
     {
@@ -83,10 +84,11 @@ public static class Program
 
     private static void Settle()
     {
-        while (Engine.Busy)
+        do
         {
             Engine.Frame();
         }
+        while (Engine.Busy);
         Show();
     }
 
@@ -179,7 +181,8 @@ public static class Program
         Girl<scr_matureGirl>("Charlotte");
 
         new GameObject("Continue Button").AddComponent<Animator>().gameObject.SetActive(false);
-        Make<scr_cover>("Cover").gameObject.AddComponent<Animator>();
+        // A scene opens under the lowered cover, which scr_cover lifts.
+        Make<scr_cover>("Cover").gameObject.AddComponent<Animator>().SetBool("inUse", true);
 
         DialogueManager manager = Make<DialogueManager>("Dialogue Manager");
         manager.nameText = Make<Text>("Name Text");
