@@ -45,28 +45,51 @@ static class Game
     }
 
     /// <summary>
-    /// Presses Continue until the condition holds.
+    /// Presses Continue, or clicks the first reply while the choices wait, until the condition
+    /// holds.
     /// </summary>
-    public static void ContinueUntil(Func<bool> done)
+    public static void PlayUntil(Func<bool> done)
     {
-        for (int presses = 0; presses < 100 && !done(); presses++)
+        for (int presses = 0; presses < 500 && !done(); presses++)
         {
-            Program.Command("c");
+            Program.Command(Choices.Length > 0 ? "1" : "c");
         }
         Assert.True(done(), "stuck at " + Engine.sceneName + " " + Line);
     }
 
-    public static void ContinueUntilLine(string line)
+    public static void PlayUntilLine(string line)
     {
-        ContinueUntil(() => Line == line);
+        PlayUntil(() => Line == line);
     }
 
     /// <summary>
-    /// Presses Continue until the reply shows on a choice button, then clicks that button.
+    /// Plays on until the reply shows on a choice button, then clicks that button.
     /// </summary>
     public static void Choose(string reply)
     {
-        ContinueUntil(() => Choices.Contains(reply));
+        PlayUntil(() => Choices.Contains(reply));
         Program.Command(Array.IndexOf(Choices, reply) == 0 ? "1" : "2");
+    }
+
+    /// <summary>
+    /// What the scripts and the start print and log while the action runs.
+    /// </summary>
+    public static string Printed(Action action)
+    {
+        StringWriter printed = new StringWriter();
+        TextWriter output = Console.Out;
+        TextWriter error = Console.Error;
+        Console.SetOut(printed);
+        Console.SetError(printed);
+        try
+        {
+            action();
+        }
+        finally
+        {
+            Console.SetOut(output);
+            Console.SetError(error);
+        }
+        return printed.ToString();
     }
 }

@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Linq;
 using Xunit;
@@ -9,19 +8,8 @@ public class StartTests
     public void NewGameAndContinuePlayDayOnesHomeIntoScarlettsFirstChoice()
     {
         Game.Start();
-        StringWriter screen = new StringWriter();
-        TextWriter console = Console.Out;
-        Console.SetOut(screen);
-        try
-        {
-            Program.Run(new StringReader("new\n" + string.Concat(Enumerable.Repeat("c\n", 13))));
-        }
-        finally
-        {
-            Console.SetOut(console);
-        }
+        string shown = Game.Printed(() => Program.Run(new StringReader("new\n" + string.Concat(Enumerable.Repeat("c\n", 13)))));
 
-        string shown = screen.ToString();
         Assert.Contains("== Home ==\nYou shows You 1\nYou: It's already time ain't it?\n", shown);
         Assert.Contains("== Grill ==\nYou: ...And at last, I finished preparing everything.\n", shown);
         Assert.EndsWith(@"Scarlett shows Scarlett Normal 1
