@@ -17,7 +17,7 @@ namespace UnityEngine
     public static class Engine
     {
         public const double FrameTime = 1.0 / 60;
-        public static int frame { get; private set; }
+        private static int frame;
         public static double time => frame * FrameTime;
         public static string sceneName { get; private set; }
         public static bool quit { get; internal set; }
