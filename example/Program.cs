@@ -127,7 +127,7 @@ public static class Program
         shown = now;
     }
 
-    private static GameObject Find(string name)
+    public static GameObject Find(string name)
     {
         return Resources.FindObjectsOfTypeAll<GameObject>().FirstOrDefault(g => g.name == name);
     }

@@ -52,8 +52,8 @@ public class DialogueTests
         Assert.Equal("Scarlett Scared 3", Game.Sprite("Scarlett"));
 
         Game.PlayUntilLine("??: \"Hey, what's up!\"");
-        Assert.False(Game.Find("Scarlett").activeSelf);
-        Assert.True(Game.Find("Amelia").activeSelf);
+        Assert.False(Program.Find("Scarlett").activeSelf);
+        Assert.True(Program.Find("Amelia").activeSelf);
     }
 
     /// <summary>
@@ -76,7 +76,7 @@ public class DialogueTests
         Engine.Frame();
         foreach (string name in new[] { "Scarlett", "Amelia", "Charlotte" })
         {
-            Game.Find(name).SetActive(true);
+            Program.Find(name).SetActive(true);
         }
 
         Game.Manager.StartDialogue(new Dialogue(speaker, false, false) { sentences = new[] { new Sentence("...", feeling) } });

@@ -34,14 +34,9 @@ static class Game
     public static string[] Choices => GameObject.FindGameObjectsWithTag("Choice").Select(c => c.GetComponent<scr_button>())
         .Where(b => b.choiceTime).Select(b => b.thisText.text).ToArray();
 
-    public static GameObject Find(string name)
-    {
-        return Resources.FindObjectsOfTypeAll<GameObject>().First(g => g.name == name);
-    }
-
     public static string Sprite(string name)
     {
-        return Find(name).GetComponent<SpriteRenderer>().sprite?.name;
+        return Program.Find(name).GetComponent<SpriteRenderer>().sprite?.name;
     }
 
     /// <summary>

@@ -21,7 +21,7 @@ public class TravelTests
         Program.Command("new");
         foreach (string next in new[] { "Grill", "Store", "SaveScene" })
         {
-            Animator cover = Game.Find("Cover").GetComponent<Animator>();
+            Animator cover = Program.Find("Cover").GetComponent<Animator>();
             string here = Engine.sceneName;
             Game.PlayUntil(() => Engine.sceneName != here);
 
@@ -31,7 +31,7 @@ public class TravelTests
         Program.Command("no");
 
         Assert.Equal(("Home", 2), (Engine.sceneName, scr_settingControl.day));
-        Assert.False(Game.Find("Cover").GetComponent<Animator>().GetBool("inUse"));
+        Assert.False(Program.Find("Cover").GetComponent<Animator>().GetBool("inUse"));
         Assert.Equal("You: ...Man...", Game.Line);
     }
 
@@ -42,7 +42,7 @@ public class TravelTests
     {
         Game.Start(day: 2);
         Engine.Start("SaveScene");
-        Animator savingText = Game.Find("Saving Text").GetComponent<Animator>();
+        Animator savingText = Program.Find("Saving Text").GetComponent<Animator>();
         Program.Command(answer);
 
         Assert.Equal(saved, File.Exists(Application.persistentDataPath + "/file.wg"));
