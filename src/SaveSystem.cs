@@ -8,9 +8,7 @@ public static class SaveSystem
         // One fixed slot; each save overwrites the last.
         string path = Application.persistentDataPath + "/file.wg";
 
-        PlayerData data = new PlayerData();
-
-        File.WriteAllText(path, JsonUtility.ToJson(data));
+        File.WriteAllText(path, JsonUtility.ToJson(new PlayerData()));
     }
 
     /// <summary>
@@ -21,9 +19,7 @@ public static class SaveSystem
         string path = Application.persistentDataPath + "/file.wg";
         if(File.Exists(path))
         {
-            PlayerData data = JsonUtility.FromJson<PlayerData>(File.ReadAllText(path));
-
-            return data;
+            return JsonUtility.FromJson<PlayerData>(File.ReadAllText(path));
         } else
         {
             Debug.LogError("Save file not found in " + path);
